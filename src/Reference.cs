@@ -73,6 +73,390 @@ namespace TeldaRen.DralavexWebServis {
         ISCI,
     }
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://entegrasyon.example")]
+    public partial class SubeType {
+        
+        private string subeKoduField;
+        
+        private string subeAdiField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string subeKodu {
+            get {
+                return this.subeKoduField;
+            }
+            set {
+                this.subeKoduField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string subeAdi {
+            get {
+                return this.subeAdiField;
+            }
+            set {
+                this.subeAdiField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://entegrasyon.example")]
+    public partial class CalisanType {
+        
+        private string tcKimlikNoField;
+        
+        private string adField;
+        
+        private string soyadField;
+        
+        private string subeKoduField;
+        
+        private TeldaRen.DralavexWebServis.cinsiyetType cinsiyetField;
+        
+        private TeldaRen.DralavexWebServis.egitimDurumuType egitimDurumuField;
+        
+        private TeldaRen.DralavexWebServis.kanGrubuType kanGrubuField;
+        
+        private TeldaRen.DralavexWebServis.medeniHalType medeniHalField;
+        
+        private TeldaRen.DralavexWebServis.memurIsciType memurIsciField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string tcKimlikNo {
+            get {
+                return this.tcKimlikNoField;
+            }
+            set {
+                this.tcKimlikNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string ad {
+            get {
+                return this.adField;
+            }
+            set {
+                this.adField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string soyad {
+            get {
+                return this.soyadField;
+            }
+            set {
+                this.soyadField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string subeKodu {
+            get {
+                return this.subeKoduField;
+            }
+            set {
+                this.subeKoduField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public TeldaRen.DralavexWebServis.cinsiyetType cinsiyet {
+            get {
+                return this.cinsiyetField;
+            }
+            set {
+                this.cinsiyetField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public TeldaRen.DralavexWebServis.egitimDurumuType egitimDurumu {
+            get {
+                return this.egitimDurumuField;
+            }
+            set {
+                this.egitimDurumuField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public TeldaRen.DralavexWebServis.kanGrubuType kanGrubu {
+            get {
+                return this.kanGrubuField;
+            }
+            set {
+                this.kanGrubuField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public TeldaRen.DralavexWebServis.medeniHalType medeniHal {
+            get {
+                return this.medeniHalField;
+            }
+            set {
+                this.medeniHalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public TeldaRen.DralavexWebServis.memurIsciType memurIsci {
+            get {
+                return this.memurIsciField;
+            }
+            set {
+                this.memurIsciField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://entegrasyon.example")]
+    public partial class TopluSubeKayitType {
+        
+        private TeldaRen.DralavexWebServis.SubeType[] subeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("sube", Order=0)]
+        public TeldaRen.DralavexWebServis.SubeType[] sube {
+            get {
+                return this.subeField;
+            }
+            set {
+                this.subeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://entegrasyon.example")]
+    public partial class TopluCalisanKayitType {
+        
+        private TeldaRen.DralavexWebServis.CalisanType[] calisanField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("calisan", Order=0)]
+        public TeldaRen.DralavexWebServis.CalisanType[] calisan {
+            get {
+                return this.calisanField;
+            }
+            set {
+                this.calisanField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://entegrasyon.example")]
+    public partial class TopluKayitType {
+        
+        private TeldaRen.DralavexWebServis.SubeType[] subeField;
+        
+        private TeldaRen.DralavexWebServis.CalisanType[] calisanField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("sube", Order=0)]
+        public TeldaRen.DralavexWebServis.SubeType[] sube {
+            get {
+                return this.subeField;
+            }
+            set {
+                this.subeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("calisan", Order=1)]
+        public TeldaRen.DralavexWebServis.CalisanType[] calisan {
+            get {
+                return this.calisanField;
+            }
+            set {
+                this.calisanField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://entegrasyon.example")]
+    public partial class PsikoteknikKayitType {
+        
+        private string tcKimlikNoField;
+        
+        private System.DateTime muayeneTarihiField;
+        
+        private bool uygunField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string tcKimlikNo {
+            get {
+                return this.tcKimlikNoField;
+            }
+            set {
+                this.tcKimlikNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=1)]
+        public System.DateTime muayeneTarihi {
+            get {
+                return this.muayeneTarihiField;
+            }
+            set {
+                this.muayeneTarihiField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool uygun {
+            get {
+                return this.uygunField;
+            }
+            set {
+                this.uygunField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://entegrasyon.example")]
+    public partial class EgitimKayitType {
+        
+        private string tcKimlikNoField;
+        
+        private string egitimAdiField;
+        
+        private System.DateTime egitimTarihiField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string tcKimlikNo {
+            get {
+                return this.tcKimlikNoField;
+            }
+            set {
+                this.tcKimlikNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string egitimAdi {
+            get {
+                return this.egitimAdiField;
+            }
+            set {
+                this.egitimAdiField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=2)]
+        public System.DateTime egitimTarihi {
+            get {
+                return this.egitimTarihiField;
+            }
+            set {
+                this.egitimTarihiField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://entegrasyon.example")]
+    public partial class MetrikKaydetType {
+        
+        private string subeKoduField;
+        
+        private string metrikAdiField;
+        
+        private decimal degerField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string subeKodu {
+            get {
+                return this.subeKoduField;
+            }
+            set {
+                this.subeKoduField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string metrikAdi {
+            get {
+                return this.metrikAdiField;
+            }
+            set {
+                this.metrikAdiField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public decimal deger {
+            get {
+                return this.degerField;
+            }
+            set {
+                this.degerField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://entegrasyon.example")]
+    public partial class EntegrasyonResponseType {
+        
+        private bool basariliField;
+        
+        private string mesajField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool basarili {
+            get {
+                return this.basariliField;
+            }
+            set {
+                this.basariliField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string mesaj {
+            get {
+                return this.mesajField;
+            }
+            set {
+                this.mesajField = value;
+            }
+        }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Name="dralavex-entegrasyon", Namespace="http://entegrasyon.example", ConfigurationName="DralavexWebServis.dralavexentegrasyon")]
     public interface dralavexentegrasyon {
@@ -399,6 +783,7 @@ namespace TeldaRen.DralavexWebServis {
         public dralavexentegrasyonClient() {
         }
         
+#if NETFRAMEWORK
         public dralavexentegrasyonClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -410,6 +795,7 @@ namespace TeldaRen.DralavexWebServis {
         public dralavexentegrasyonClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public dralavexentegrasyonClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
