@@ -37,8 +37,8 @@ public static class DralavexSunucu
                     () => calisanlar[c.tcKimlikNo] = c);
         }
 
-        (string, string, XmlSerializer, Func<object, IEnumerable<Kayit>>) Islem<T>(string ad, string eleman, Func<T, IEnumerable<Kayit>> kayitlar) =>
-            (Ns + "/entegrasyon/" + ad, ad, new XmlSerializer(typeof(T), new XmlRootAttribute(eleman) { Namespace = Ns }),
+        (string Eylem, XmlSerializer Okuyucu, Func<object, IEnumerable<Kayit>> Kayitlar) Islem<T>(string ad, string eleman, Func<T, IEnumerable<Kayit>> kayitlar) =>
+            (Ns + "/entegrasyon/" + ad, new XmlSerializer(typeof(T), new XmlRootAttribute(eleman) { Namespace = Ns }),
                 x => x == null ? [] : kayitlar((T)x));
 
         var islemler = new[]
@@ -54,7 +54,7 @@ public static class DralavexSunucu
                 [new("eğitim", x.tcKimlikNo, CalisanYok(x.tcKimlikNo) ?? Bos("egitimAdi", x.egitimAdi), () => digerKayitlar.Add(x))]),
             Islem<MetrikKaydetType>("MetrikKaydet", "MetrikKaydet", x =>
                 [new("metrik", x.subeKodu, SubeYok(x.subeKodu) ?? Bos("metrikAdi", x.metrikAdi), () => digerKayitlar.Add(x))]),
-        }.ToDictionary(i => i.Item1);
+        }.ToDictionary(i => i.Eylem);
         var yanitYazici = new XmlSerializer(typeof(EntegrasyonResponseType), new XmlRootAttribute("EntegrasyonResponse") { Namespace = Ns });
 
         EntegrasyonResponseType Isle(IEnumerable<Kayit> istek)
@@ -82,7 +82,7 @@ public static class DralavexSunucu
                 var eleman = zarf.Root?.Element(Soap + "Body")?.Elements().FirstOrDefault();
                 var yanit = new XDocument();
                 using (var yazici = yanit.CreateWriter())
-                    yanitYazici.Serialize(yazici, Isle(islem.Item4(eleman == null ? null : islem.Item3.Deserialize(eleman.CreateReader()))));
+                    yanitYazici.Serialize(yazici, Isle(islem.Kayitlar(eleman == null ? null : islem.Okuyucu.Deserialize(eleman.CreateReader()))));
                 govde = yanit.Root;
             }
             else
